@@ -23,7 +23,7 @@ namespace Laberinto.Tests
             {
                 if (inicio == null)
                 {
-                    inicio = (frmInicio)Application.OpenForms[0];
+                    inicio = Application.OpenForms.OfType<frmInicio>().First();
                     puertas = new[] { "puerta1", "puerta2", "puerta3" }.Select(p => Color(Campo<PictureBox>(inicio, p))).ToArray();
                     conImagenes = new[] { "pctBordeSuperior", "pycho", "maloMordelon", "pibCreditos" }.All(p => Campo<PictureBox>(inicio, p).Image != null)
                         && new[] { "pctCerrar", "pctMinimizar" }.All(p => Campo<PictureBox>(inicio, p).BackgroundImage != null);

@@ -12,9 +12,10 @@ namespace Laberinto.Tests
             string ruta = Path.GetTempFileName();
             File.WriteAllText(ruta, "+++++\n+J*S+\n+ * +\n+   +\n+++++\n");
             bool va = true;
+            frmPrincipal nivel = new frmPrincipal(ref va, ruta);
+            frmPrincipal abandonado = new frmPrincipal(ref va, ruta);
             try
             {
-                frmPrincipal nivel = new frmPrincipal(ref va, ruta);
                 nivel.Show();
                 Pulsar(nivel, "wdssddw");
                 Assert.False(nivel.resultado);
@@ -23,7 +24,6 @@ namespace Laberinto.Tests
                 Assert.True(nivel.resultado);
                 Assert.False(nivel.Visible);
 
-                frmPrincipal abandonado = new frmPrincipal(ref va, ruta);
                 abandonado.Show();
                 Pulsar(abandonado, "s");
                 abandonado.Close();
@@ -31,6 +31,8 @@ namespace Laberinto.Tests
             }
             finally
             {
+                nivel.Dispose();
+                abandonado.Dispose();
                 File.Delete(ruta);
             }
         }
