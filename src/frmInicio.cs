@@ -98,6 +98,7 @@ namespace Laberinto
                                 bandera2 = true;
                                 puerta2.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -120,6 +121,7 @@ namespace Laberinto
                                 bandera3 = true;
                                 puerta3.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -137,6 +139,7 @@ namespace Laberinto
                             {
                                 frP.ShowDialog();
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -164,6 +167,7 @@ namespace Laberinto
                                 bandera2 = true;
                                 puerta2.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -184,6 +188,7 @@ namespace Laberinto
                                 bandera3 = true;
                                 puerta3.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -200,6 +205,7 @@ namespace Laberinto
                             {
                                 frP.ShowDialog();
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -228,6 +234,7 @@ namespace Laberinto
                                 bandera2 = true;
                                 puerta2.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -248,6 +255,7 @@ namespace Laberinto
                                 bandera3 = true;
                                 puerta3.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -264,6 +272,7 @@ namespace Laberinto
                             {
                                 frP.ShowDialog();
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -289,6 +298,7 @@ namespace Laberinto
                                 bandera2 = true;
                                 puerta2.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -309,6 +319,7 @@ namespace Laberinto
                                 bandera3 = true;
                                 puerta3.Image = imgLista.Images[0];
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -325,6 +336,7 @@ namespace Laberinto
                             {
                                 frP.ShowDialog();
                             }
+                            frP.Dispose();
                             Show();
                             wmpMusic.settings.mute = false;
                         }
@@ -432,6 +444,7 @@ namespace Laberinto
             // The dialog is modal, and the timers on this form keep ticking behind it.
             frmCreditos frC = new frmCreditos();
             frC.ShowDialog();
+            frC.Dispose();
         }
     }
 }
